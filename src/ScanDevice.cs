@@ -362,8 +362,7 @@ namespace Android.Device {
 				__args [0] = new JValue (native_p0);
 				// The returned Java string reference is handed over with TransferLocalRef.
 				// GetString frees it after converting, so it needs no separate DeleteLocalRef.
-				var __rm = JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toHexString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __rm;
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_toHexString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This runs even if the static call throws, so the argument's local reference is
 				// never leaked. Code loops that call ToHexString repeatedly depend on this,
